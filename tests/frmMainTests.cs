@@ -1,0 +1,237 @@
+using System;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Microsoft.Win32;
+using NUnit.Framework;
+
+namespace ArmA2ProjectOrganizer.Tests
+{
+    // Drives the form as the designer wires it: controls are found by name and their events are
+    // raised as a click or a timer tick would raise them. Run by the README's test command, which
+    // creates the stand-in registry key and puts stubs/ on PATH.
+    [TestFixture]
+    public class frmMainTests
+    {
+        const BindingFlags Hidden = BindingFlags.NonPublic | BindingFlags.Instance;
+        frmMain form;
+        string root;
+
+        [SetUp]
+        public void SetUp()
+        {
+            root = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            Directory.CreateDirectory(root);
+        }
+
+        [TearDown]
+        public void TearDown()
+        {
+            if (form != null && !form.IsDisposed)
+            {
+                form.Close();
+            }
+            form = null;
+            Directory.Delete(root, true);
+        }
+
+        static RegistryKey Key
+        {
+            get { return Registry.CurrentUser.OpenSubKey("Software\\Bohemia Interactive Studio", true); }
+        }
+
+        frmMain Start()
+        {
+            form = new frmMain();
+            form.Show();
+            return form;
+        }
+
+        T Get<T>(string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true)[0];
+        }
+
+        T Field<T>(string name)
+        {
+            return (T)typeof(frmMain).GetField(name, Hidden).GetValue(form);
+        }
+
+        // Calls a protected On<Event>(EventArgs) method, as the control itself does for a click or a tick.
+        static void Raise(object target, string onEvent)
+        {
+            target.GetType().GetMethod(onEvent, Hidden, null, new[] { typeof(EventArgs) }, null).Invoke(target, new object[] { EventArgs.Empty });
+        }
+
+        void Click(string name)
+        {
+            Raise(Get<Control>(name), "OnClick");
+        }
+
+        void Tick()
+        {
+            Raise(Field<System.Windows.Forms.Timer>("timer"), "OnTick");
+        }
+
+        // The log entries without their time stamps.
+        string[] Log()
+        {
+            return Get<ListView>("listView_Log").Items.Cast<ListViewItem>().Select(i => i.Text.Substring(i.Text.IndexOf("  ::  ") + 6)).ToArray();
+        }
+
+        // Answers each dialog that opens while it runs (file dialogs, message boxes) with its AcceptButton.
+        static System.Windows.Forms.Timer AnswerDialogs()
+        {
+            var answer = new System.Windows.Forms.Timer { Interval = 200 };
+            answer.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms)
+                {
+                    if (!(f is frmMain) && f.AcceptButton != null)
+                    {
+                        f.AcceptButton.PerformClick();
+                        return;
+                    }
+                }
+            };
+            answer.Start();
+            return answer;
+        }
+
+        // Runs the program's Main; on the first tick of its message loop, shown gets the window
+        // (in form) and must end the program.
+        void RunMain(Action shown)
+        {
+            var first = new System.Windows.Forms.Timer { Interval = 100 };
+            first.Tick += delegate
+            {
+                first.Dispose();
+                form = Application.OpenForms.OfType<frmMain>().Single();
+                shown();
+            };
+            first.Start();
+            typeof(frmMain).Assembly.EntryPoint.Invoke(null, null);
+        }
+
+        [Test]
+        public void MainShowsTheWindowWithItsImagesAndLogsTheLoad()
+        {
+            bool visible = false, images = false, icon = false;
+            string[] log = null;
+            RunMain(delegate
+            {
+                visible = form.Visible && form.Text == "Terrain Project Organizer";
+                images = new[] { "pictureBox_Header", "btn_OK", "btn_Exit", "pictureBox_PI_Error" }.All(n => Get<Control>(n).BackgroundImage != null);
+                icon = form.Icon != null;
+                log = Log();
+                form.Close();
+            });
+            Assert.IsTrue(visible);
+            Assert.IsTrue(images);
+            Assert.IsTrue(icon);
+            Assert.That(log[0], Is.StringStarting("Loaded"));
+        }
+
+        [Test]
+        public void TimerColoursTheRootFolderAndEnablesWhatItAllows()
+        {
+            Start();
+            Get<TextBox>("txt_rootFolder").Text = root;
+            Get<TextBox>("txt_mapName").Text = "";
+            Get<RichTextBox>("richTextBox_Layers").Text = "";
+            Tick();
+            Assert.AreEqual(Color.LightGreen, Get<TextBox>("txt_rootFolder").BackColor);
+            Assert.IsTrue(Get<GroupBox>("groupBox_IV").Enabled && Get<GroupBox>("groupBox_LCFG").Enabled && Get<GroupBox>("groupBox_PI").Enabled);
+            Assert.IsFalse(Get<Button>("btn_createSubfolders").Enabled);
+            Assert.IsFalse(Get<Button>("btn_LCFG_Save").Enabled);
+
+            Get<TextBox>("txt_mapName").Text = "Utes";
+            Get<RichTextBox>("richTextBox_Layers").Text = "class Layers {};";
+            Tick();
+            Assert.IsTrue(Get<Button>("btn_createSubfolders").Enabled);
+            Assert.IsTrue(Get<Button>("btn_LCFG_Save").Enabled);
+
+            Get<TextBox>("txt_rootFolder").Text = Path.Combine(root, "missing");
+            Tick();
+            Assert.AreEqual(Color.LightSalmon, Get<TextBox>("txt_rootFolder").BackColor);
+            Assert.IsFalse(Get<GroupBox>("groupBox_IV").Enabled || Get<GroupBox>("groupBox_LCFG").Enabled || Get<GroupBox>("groupBox_PI").Enabled);
+            Assert.IsFalse(Get<Button>("btn_createSubfolders").Enabled);
+        }
+
+        [Test]
+        public void OkAndClosingKeepTheTerrainForTheNextStart()
+        {
+            RunMain(delegate
+            {
+                Get<TextBox>("txt_mapName").Text = "Utes";
+                Get<TextBox>("txt_rootFolder").Text = root;
+                Click("btn_OK");
+            });
+            Assert.AreEqual("Utes", Key.GetValue("LastTerrain_Name"));
+            Assert.AreEqual(root, Key.GetValue("LastTerrain_MapRoot"));
+
+            Start();
+            Assert.AreEqual("Loaded Succesfully", Log()[0]);
+            Assert.AreEqual("Utes", Get<TextBox>("txt_mapName").Text);
+            Get<TextBox>("txt_mapName").Text = "Chernarus";
+            form.Close();
+            Assert.AreEqual("Chernarus", Key.GetValue("LastTerrain_Name"));
+        }
+
+        [Test]
+        public void LoadWithNoStoredTerrainFallsBackToArmAWork()
+        {
+            Key.DeleteValue("LastTerrain_Name", false);
+            Key.DeleteValue("LastTerrain_MapRoot", false);
+            Start();
+            Assert.That(Log()[0], Is.StringStarting("Loaded with Error: "));
+            Assert.AreEqual(Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "\\ArmAWork", Get<TextBox>("txt_rootFolder").Text);
+        }
+
+        [Test]
+        public void BrowseSetsTheRootFolderAndTerrainName()
+        {
+            Start();
+            string chosen = Path.Combine(root, "Utes");
+            Directory.CreateDirectory(chosen);
+            Field<FolderBrowserDialog>("folderBrowserDialog").SelectedPath = chosen;
+            using (AnswerDialogs())
+            {
+                Click("btn_Browse");
+            }
+            Assert.AreEqual(chosen, Get<TextBox>("txt_rootFolder").Text);
+            Assert.AreEqual("Utes", Get<TextBox>("txt_mapName").Text);
+            Assert.AreEqual("Terrain Root Path changed to " + chosen, Log().Last());
+        }
+
+        [Test]
+        public void ExportLogWritesOneLinePerEntryInOrder()
+        {
+            Start();
+            string file = Path.Combine(root, "log.txt");
+            Field<SaveFileDialog>("saveFileDialog").FileName = file;
+            using (AnswerDialogs())
+            {
+                Click("btn_exportLog");
+            }
+            CollectionAssert.AreEqual(Get<ListView>("listView_Log").Items.Cast<ListViewItem>().Select(i => i.Text).ToArray(), File.ReadAllLines(file));
+        }
+
+        [Test]
+        public void BannerOpensTheWebsiteInTheBrowser()
+        {
+            string opened = Path.Combine(root, "opened");
+            Environment.SetEnvironmentVariable("IEXPLORE_LOG", opened);
+            Start();
+            Click("pictureBox_Header");
+            for (int i = 0; i < 50 && !File.Exists(opened); i++)
+            {
+                Thread.Sleep(100);
+            }
+            Assert.AreEqual("http://www.mapmaker.example/", File.ReadAllText(opened).Trim());
+        }
+    }
+}
