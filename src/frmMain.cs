@@ -121,7 +121,7 @@ namespace ArmA2ProjectOrganizer
         private void CreatePBL(string locationToSave, string PNGFilename, int squareSize, int minHeight, int maxHeight)
         {
             Log("Start PBL Creation at " + locationToSave);
-            StreamWriter writer = new StreamWriter(locationToSave);
+            StreamWriter writer = new StreamWriter(locationToSave + "\\" + PNGFilename + ".pbl");
             writer.WriteLine("class cfg");
             writer.WriteLine("{");
             writer.WriteLine("PNGfilename=" + PNGFilename + ".png;");
@@ -164,6 +164,7 @@ namespace ArmA2ProjectOrganizer
         #region Code to Create the Sub Folders
         private void btn_createSubfolders_Click(object sender, EventArgs e)
         {
+            rootDirectory = txt_rootFolder.Text;
             try
             {
                 foreach (String folders1 in folders)

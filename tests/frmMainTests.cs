@@ -233,5 +233,45 @@ namespace ArmA2ProjectOrganizer.Tests
             }
             Assert.AreEqual("http://www.mapmaker.example/", File.ReadAllText(opened).Trim());
         }
+
+        static readonly string[] Folders = { "source", "data", "objects", "sounds", "other", "source\\terrain" };
+
+        [Test]
+        public void CreateSubfoldersBuildsTheTypedRootWithItsPbl()
+        {
+            string loaded = Path.Combine(root, "loaded"), typed = Path.Combine(root, "typed");
+            Directory.CreateDirectory(loaded);
+            Directory.CreateDirectory(typed);
+            Key.SetValue("LastTerrain_Name", "Utes");
+            Key.SetValue("LastTerrain_MapRoot", loaded);
+            Start();
+            Get<TextBox>("txt_rootFolder").Text = typed;
+            Click("btn_createSubfolders");
+
+            Assert.IsEmpty(Directory.GetFileSystemEntries(loaded));
+            var expected = Folders.Take(5).Select(f => "Created Directory " + f + " in " + typed).ToList();
+            expected.AddRange(new[] { "Start PBL Creation at " + typed + "\\source\\terrain", "PBL Creation Completed",
+                "Created Directory source\\terrain in " + typed, " --- END OPERATION --- " });
+            CollectionAssert.AreEqual(expected, Log().Skip(1));
+            Assert.IsTrue(Folders.All(f => Directory.Exists(Path.Combine(typed, f.Replace('\\', '/')))));
+            CollectionAssert.IsSubsetOf(new[] { "PNGfilename=terrain.png;", "squareSize=10", "minHeight=100", "maxHeight=1000" },
+                File.ReadAllLines(Path.Combine(typed, "source/terrain/terrain.pbl")));
+        }
+
+        [Test]
+        public void CreateSubfoldersAgainKeepsWhatIsThere()
+        {
+            Start();
+            Get<TextBox>("txt_rootFolder").Text = root;
+            Click("btn_createSubfolders");
+            string pbl = Path.Combine(root, "source/terrain/terrain.pbl");
+            File.WriteAllText(pbl, "edited");
+            int before = Log().Length;
+            Click("btn_createSubfolders");
+
+            var expected = Folders.Select(f => "Directory " + f + " already exists in " + root).Concat(new[] { " --- END OPERATION --- " });
+            CollectionAssert.AreEqual(expected, Log().Skip(before));
+            Assert.AreEqual("edited", File.ReadAllText(pbl));
+        }
     }
 }
