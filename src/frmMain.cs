@@ -300,7 +300,7 @@ namespace ArmA2ProjectOrganizer
                 // whole detection then aborts and the error icon is shown.
                 DirectoryInfo diLayers = new DirectoryInfo(txt_rootFolder.Text + "\\data\\layers");
                 FileInfo[] filesInLayers = diLayers.GetFiles("*.*", SearchOption.AllDirectories);
-                DirectoryInfo[] dirs = di.GetDirectories("", SearchOption.AllDirectories);
+                DirectoryInfo[] dirs = di.GetDirectories("*", SearchOption.AllDirectories);
                 lbl_PI_Name.Text = "Terrain Name: " + txt_mapName.Text;
                 double layerSize = 0;
                 double sumLength = 0;
@@ -356,8 +356,7 @@ namespace ArmA2ProjectOrganizer
                         // dropped.
                         lbl_IV_sat_fLocation.Text = "Location: " + Path.GetFileNameWithoutExtension(Path.GetDirectoryName(f.FullName));
                         lbl_IV_sat_fSize.Text = "Size: " + (f.Length / 1000d / 1000d) + "mb";
-                        // Height is shown before width.
-                        lbl_IV_sat_fDimensions.Text = "Dimensions: " + image.Height + " x " + image.Width;
+                        lbl_IV_sat_fDimensions.Text = "Dimensions: " + image.Width + " x " + image.Height;
                     }
                 }
                 // This is a separate pass over the same list so that the mask preview is chosen
@@ -371,7 +370,7 @@ namespace ArmA2ProjectOrganizer
                         lbl_IV_mask_fName.Text = "Filename: " + Path.GetFileName(f.FullName);
                         lbl_IV_mask_fLocation.Text = "Location: " + Path.GetFileNameWithoutExtension(Path.GetDirectoryName(f.FullName));
                         lbl_IV_mask_fSize.Text = "Size: " + (f.Length / 1000d / 1000d) + "mb";
-                        lbl_IV_mask_fDimensions.Text = "Dimensions: " + image.Height + " x " + image.Width;
+                        lbl_IV_mask_fDimensions.Text = "Dimensions: " + image.Width + " x " + image.Height;
                     } 
                 }
             }

@@ -43,11 +43,10 @@ namespace ArmA2ProjectOrganizer.Tests
             get { return Registry.CurrentUser.OpenSubKey("Software\\Bohemia Interactive Studio", true); }
         }
 
-        frmMain Start()
+        void Start()
         {
             form = new frmMain();
             form.Show();
-            return form;
         }
 
         T Get<T>(string name) where T : Control
@@ -119,19 +118,18 @@ namespace ArmA2ProjectOrganizer.Tests
         [Test]
         public void MainShowsTheWindowWithItsImagesAndLogsTheLoad()
         {
-            bool visible = false, images = false, icon = false;
+            bool visible = false, images = false;
             string[] log = null;
             RunMain(delegate
             {
                 visible = form.Visible && form.Text == "Terrain Project Organizer";
                 images = new[] { "pictureBox_Header", "btn_OK", "btn_Exit", "pictureBox_PI_Error" }.All(n => Get<Control>(n).BackgroundImage != null);
-                icon = form.Icon != null;
                 log = Log();
                 form.Close();
             });
             Assert.IsTrue(visible);
             Assert.IsTrue(images);
-            Assert.IsTrue(icon);
+            Assert.IsInstanceOf<Icon>(new System.ComponentModel.ComponentResourceManager(typeof(frmMain)).GetObject("$this.Icon"));
             Assert.That(log[0], Is.StringStarting("Loaded"));
         }
 
@@ -272,6 +270,88 @@ namespace ArmA2ProjectOrganizer.Tests
             var expected = Folders.Select(f => "Directory " + f + " already exists in " + root).Concat(new[] { " --- END OPERATION --- " });
             CollectionAssert.AreEqual(expected, Log().Skip(before));
             Assert.AreEqual("edited", File.ReadAllText(pbl));
+        }
+
+        const string Layers = "class Layers\n{\n};\n";
+
+        // A project with a .wrp, a layers .cfg in data\\layers making that folder 250,000 bytes,
+        // and sat_lco and mask_lco PNGs of 200 x 100 and 300 x 150 in data.
+        void MakeProject()
+        {
+            Directory.CreateDirectory(Path.Combine(root, "data/layers"));
+            File.WriteAllBytes(Path.Combine(root, "Utes.wrp"), new byte[250000]);
+            File.WriteAllText(Path.Combine(root, "data/layers/layers.cfg"), Layers);
+            File.WriteAllBytes(Path.Combine(root, "data/layers/m_000_000_lco.paa"), new byte[250000 - Layers.Length]);
+            new Bitmap(200, 100).Save(Path.Combine(root, "data/sat_lco.png"));
+            new Bitmap(300, 150).Save(Path.Combine(root, "data/mask_lco.png"));
+            Start();
+            Get<TextBox>("txt_mapName").Text = "Utes";
+            Get<TextBox>("txt_rootFolder").Text = root;
+        }
+
+        [Test]
+        public void DetectFillsTheProjectDetailsEditorAndPreviews()
+        {
+            MakeProject();
+            Click("btn_All_Detect");
+
+            long total = Directory.GetFiles(root, "*", SearchOption.AllDirectories).Sum(f => new FileInfo(f).Length);
+            Assert.AreEqual("Terrain Name: Utes", Get<Label>("lbl_PI_Name").Text);
+            Assert.AreEqual("Project Size: " + (total / 1000d / 1000d) + "mb", Get<Label>("lbl_PI_Size").Text);
+            Assert.AreEqual("Total Files: 5", Get<Label>("lbl_PI_TotFiles").Text);
+            Assert.AreEqual("WRP Name: Utes.wrp", Get<Label>("lbl_PI_WRPName").Text);
+            Assert.AreEqual("Layers Folder: " + 0.25 + "mb", Get<Label>("lbl_PI_Layers").Text);
+            Assert.AreEqual(Layers, Get<RichTextBox>("richTextBox_Layers").Text);
+            foreach (var preview in new[] { new { Name = "sat", Box = "pic_Sat", Size = "200 x 100" }, new { Name = "mask", Box = "pic_Mask", Size = "300 x 150" } })
+            {
+                var png = new FileInfo(Path.Combine(root, "data/" + preview.Name + "_lco.png"));
+                Assert.IsNotNull(Get<PictureBox>(preview.Box).BackgroundImage);
+                Assert.AreEqual("Filename: " + png.Name, Get<Label>("lbl_IV_" + preview.Name + "_fName").Text);
+                Assert.AreEqual("Location: data", Get<Label>("lbl_IV_" + preview.Name + "_fLocation").Text);
+                Assert.AreEqual("Size: " + (png.Length / 1000d / 1000d) + "mb", Get<Label>("lbl_IV_" + preview.Name + "_fSize").Text);
+                Assert.AreEqual("Dimensions: " + preview.Size, Get<Label>("lbl_IV_" + preview.Name + "_fDimensions").Text);
+            }
+            Assert.IsFalse(Get<PictureBox>("pictureBox_PI_Error").Visible);
+        }
+
+        [Test]
+        public void DetectWithoutLayersFolderShowsTheErrorMark()
+        {
+            Start();
+            Get<TextBox>("txt_rootFolder").Text = root;
+            int before = Log().Length;
+            Click("btn_All_Detect");
+            Assert.AreEqual(before + 1, Log().Length);
+            Assert.IsTrue(Get<PictureBox>("pictureBox_PI_Error").Visible);
+            Assert.AreEqual("Terrain Name: unkown", Get<Label>("lbl_PI_Name").Text);
+        }
+
+        [Test]
+        public void SaveWritesTheEditorToTheLayersCfg()
+        {
+            MakeProject();
+            Click("btn_All_Detect");
+            Get<RichTextBox>("richTextBox_Layers").Text = "class Layers\n{\n\tclass grass {};\n};\n";
+            using (AnswerDialogs())
+            {
+                Click("btn_LCFG_Save");
+            }
+            Assert.AreEqual(Get<RichTextBox>("richTextBox_Layers").Text, File.ReadAllText(Path.Combine(root, "data/layers/layers.cfg")));
+            Assert.IsTrue(Get<RichTextBox>("richTextBox_Layers").Enabled);
+            Assert.IsFalse(Get<PictureBox>("pictureBox_LE_Error").Visible);
+        }
+
+        [Test]
+        public void SaveWithNoLayersCfgShowsTheErrorMark()
+        {
+            Start();
+            Get<TextBox>("txt_rootFolder").Text = root;
+            Get<RichTextBox>("richTextBox_Layers").Text = Layers;
+            int before = Log().Length;
+            Click("btn_LCFG_Save");
+            Assert.AreEqual(before + 1, Log().Length);
+            Assert.IsTrue(Get<PictureBox>("pictureBox_LE_Error").Visible);
+            Assert.IsTrue(Get<RichTextBox>("richTextBox_Layers").Enabled);
         }
     }
 }
