@@ -209,6 +209,8 @@ namespace ArmA2ProjectOrganizer.Tests
         public void ExportLogWritesOneLinePerEntryInOrder()
         {
             Start();
+            Get<TextBox>("txt_rootFolder").Text = root;
+            Click("btn_createSubfolders");
             string file = Path.Combine(root, "log.txt");
             Field<SaveFileDialog>("saveFileDialog").FileName = file;
             using (AnswerDialogs())
