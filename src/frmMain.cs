@@ -125,11 +125,12 @@ namespace ArmA2ProjectOrganizer
             writer.WriteLine("class cfg");
             writer.WriteLine("{");
             writer.WriteLine("PNGfilename=" + PNGFilename + ".png;");
-            writer.WriteLine("squareSize="+squareSize);
-            writer.WriteLine("originX=0");
-            writer.WriteLine("originY=0");
-            writer.WriteLine("minHeight="+minHeight);
-            writer.WriteLine("maxHeight="+maxHeight);
+            writer.WriteLine("squareSize="+squareSize+";");
+            writer.WriteLine("originX=0;");
+            writer.WriteLine("originY=0;");
+            writer.WriteLine("minHeight="+minHeight+";");
+            writer.WriteLine("maxHeight="+maxHeight+";");
+            writer.WriteLine("};");
             writer.Close();
             Log("PBL Creation Completed");
         }
@@ -347,8 +348,9 @@ namespace ArmA2ProjectOrganizer
                     if (f.FullName.Contains("sat_lco"))
                     {
                         // Image.FromFile keeps the file open while the image is in use. Each match
-                        // replaces the preview, so the last match is the one shown.
+                        // replaces the preview and frees the one before, so the last match is shown.
                         Image image = Image.FromFile(f.FullName);
+                        if (pic_Sat.BackgroundImage != null) pic_Sat.BackgroundImage.Dispose();
                         pic_Sat.BackgroundImage = image;
                         lbl_IV_sat_fName.Text = "Filename: " + Path.GetFileName(f.FullName);
                         // GetFileNameWithoutExtension on the directory path yields the parent
@@ -366,6 +368,7 @@ namespace ArmA2ProjectOrganizer
                     if (f.FullName.Contains("mask_lco"))
                     {
                         Image image = Image.FromFile(f.FullName);
+                        if (pic_Mask.BackgroundImage != null) pic_Mask.BackgroundImage.Dispose();
                         pic_Mask.BackgroundImage = image;
                         lbl_IV_mask_fName.Text = "Filename: " + Path.GetFileName(f.FullName);
                         lbl_IV_mask_fLocation.Text = "Location: " + Path.GetFileNameWithoutExtension(Path.GetDirectoryName(f.FullName));

@@ -254,7 +254,8 @@ namespace ArmA2ProjectOrganizer.Tests
                 "Created Directory source\\terrain in " + typed, " --- END OPERATION --- " });
             CollectionAssert.AreEqual(expected, Log().Skip(1));
             Assert.IsTrue(Folders.All(f => Directory.Exists(Path.Combine(typed, f.Replace('\\', '/')))));
-            CollectionAssert.IsSubsetOf(new[] { "PNGfilename=terrain.png;", "squareSize=10", "minHeight=100", "maxHeight=1000" },
+            CollectionAssert.AreEqual(new[] { "class cfg", "{", "PNGfilename=terrain.png;", "squareSize=10;", "originX=0;", "originY=0;",
+                "minHeight=100;", "maxHeight=1000;", "};" },
                 File.ReadAllLines(Path.Combine(typed, "source/terrain/terrain.pbl")));
         }
 
