@@ -168,25 +168,25 @@ namespace ArmA2ProjectOrganizer
             rootDirectory = txt_rootFolder.Text;
             try
             {
-                foreach (String folders1 in folders)
+                foreach (String folder in folders)
                 {
                     // Each folder is checked on its own, so a partly built project gets only the
                     // missing folders. Each result, created or already there, is logged.
-                    if (!Directory.Exists(rootDirectory + "\\" + folders1))
+                    if (!Directory.Exists(rootDirectory + "\\" + folder))
                     {
-                        Directory.CreateDirectory(rootDirectory + "\\" + folders1);
-                        if(folders1 == "source\\terrain")
+                        Directory.CreateDirectory(rootDirectory + "\\" + folder);
+                        if(folder == "source\\terrain")
                         {
                             // CreatePBL is called only when the terrain folder did not already
                             // exist. On a second run that folder is found existing, so no PBL
                             // write is attempted.
-                            CreatePBL(rootDirectory + "\\" + folders1, "terrain", 10, 100, 1000);
+                            CreatePBL(rootDirectory + "\\" + folder, "terrain", 10, 100, 1000);
                         }
-                        Log("Created Directory " + folders1 + " in " + rootDirectory);
+                        Log("Created Directory " + folder + " in " + rootDirectory);
                     }
                     else
                     {
-                        Log("Directory " + folders1 + " already exists in " + rootDirectory);
+                        Log("Directory " + folder + " already exists in " + rootDirectory);
                     }
                 }
                 Log(" --- END OPERATION --- ");
@@ -221,9 +221,9 @@ namespace ArmA2ProjectOrganizer
                 if (saveFileDialog.ShowDialog() == DialogResult.OK)
                 {
                     StreamWriter writer = new StreamWriter(saveFileDialog.FileName);
-                    foreach (ListViewItem ret in listView_Log.Items)
+                    foreach (ListViewItem item in listView_Log.Items)
                     {
-                        writer.WriteLine(ret.Text);
+                        writer.WriteLine(item.Text);
                     }
                     writer.Close();
                     MessageBox.Show(this, "Saved Log to " + saveFileDialog.FileName, "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -313,9 +313,9 @@ namespace ArmA2ProjectOrganizer
                 {
                     if (fi.FullName.Contains("layers"))
                     {
-                        StreamReader l = new StreamReader(fi.FullName);
-                        richTextBox_Layers.Text = l.ReadToEnd();
-                        l.Close();
+                        StreamReader reader = new StreamReader(fi.FullName);
+                        richTextBox_Layers.Text = reader.ReadToEnd();
+                        reader.Close();
                     }
                 }
                 // Only the last .wrp found is shown.
