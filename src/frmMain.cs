@@ -301,7 +301,6 @@ namespace ArmA2ProjectOrganizer
                 // whole detection then aborts and the error icon is shown.
                 DirectoryInfo diLayers = new DirectoryInfo(txt_rootFolder.Text + "\\data\\layers");
                 FileInfo[] filesInLayers = diLayers.GetFiles("*.*", SearchOption.AllDirectories);
-                DirectoryInfo[] dirs = di.GetDirectories("*", SearchOption.AllDirectories);
                 lbl_PI_Name.Text = "Terrain Name: " + txt_mapName.Text;
                 double layerSize = 0;
                 double sumLength = 0;
